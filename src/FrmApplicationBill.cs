@@ -35,7 +35,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbApplicationType;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
 		private Infoking.Common.Windows.Control.IKPanel ikPanel3;
-		private Infoking.Common.Windows.Control.IKLabel lbShortName;
+		private Infoking.Common.Windows.Control.IKLabel lbMakeDate;
 		private Infoking.Common.Windows.Control.IKLabel lbNo;
 		private Infoking.Common.Windows.Control.IKDateTimePicker timeMake;
 		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
@@ -117,7 +117,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel8 = new Infoking.Common.Windows.Control.IKLabel();
 			this.StartDate = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.ikLabel4 = new Infoking.Common.Windows.Control.IKLabel();
-			this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+			this.lbMakeDate = new Infoking.Common.Windows.Control.IKLabel();
 			this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
 			this.timeMake = new Infoking.Common.Windows.Control.IKDateTimePicker();
 			this.ikLabel1 = new Infoking.Common.Windows.Control.IKLabel();
@@ -180,7 +180,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikPanel3.Controls.Add(this.ikLabel8);
 			this.ikPanel3.Controls.Add(this.StartDate);
 			this.ikPanel3.Controls.Add(this.ikLabel4);
-			this.ikPanel3.Controls.Add(this.lbShortName);
+			this.ikPanel3.Controls.Add(this.lbMakeDate);
 			this.ikPanel3.Controls.Add(this.lbNo);
 			this.ikPanel3.Controls.Add(this.timeMake);
 			this.ikPanel3.Controls.Add(this.ikLabel1);
@@ -403,15 +403,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikLabel4.Text = "申请人：";
 			this.ikLabel4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// lbShortName
+			// lbMakeDate
 			// 
-			this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.lbShortName.Location = new System.Drawing.Point(12, 12);
-			this.lbShortName.Name = "lbShortName";
-			this.lbShortName.Size = new System.Drawing.Size(92, 16);
-			this.lbShortName.TabIndex = 0;
-			this.lbShortName.Text = "制单日期：";
-			this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lbMakeDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.lbMakeDate.Location = new System.Drawing.Point(12, 12);
+			this.lbMakeDate.Name = "lbMakeDate";
+			this.lbMakeDate.Size = new System.Drawing.Size(92, 16);
+			this.lbMakeDate.TabIndex = 0;
+			this.lbMakeDate.Text = "制单日期：";
+			this.lbMakeDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// lbNo
 			// 
