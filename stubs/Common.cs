@@ -48,7 +48,7 @@ namespace Infoking.Common.Windows.Control
 			using (Brush brush = new SolidBrush(label.ForeColor))
 			{
 				format.Alignment = (align & 0x111) != 0 ? StringAlignment.Near : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
-				format.LineAlignment = align < 0x10 ? StringAlignment.Near : align < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+				format.LineAlignment = label.TextAlign < ContentAlignment.MiddleLeft ? StringAlignment.Near : label.TextAlign < ContentAlignment.BottomLeft ? StringAlignment.Center : StringAlignment.Far;
 				graphics.DrawString(label.Text, label.Font, brush, label.ClientRectangle, format);
 			}
 		}
